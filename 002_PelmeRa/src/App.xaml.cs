@@ -20,7 +20,7 @@ namespace PelmeRa
             InitializeComponent();
 
             // NavigationPage lets the menu push further pages.
-            MainPage = new NavigationPage(new Menu());
+            MainPage = new NavigationPage(new Vistas.Menu());
             // The delegate always returns true, so warnings are never suppressed.
             UIHandler.CheckMostrarWarning = () => true;
         }

@@ -1,5 +1,5 @@
 using System;
-using Renlenia.Shared;
+using Softlan.Shared;
 
 namespace DaltaNo
 {

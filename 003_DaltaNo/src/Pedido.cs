@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Renlenia.Shared;
+using Softlan.Shared;
 
 namespace DaltaNo
 {

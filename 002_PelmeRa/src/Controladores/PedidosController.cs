@@ -1,4 +1,4 @@
-using Renlenia.Xamarin;
+using Softlan.Xamarin;
 using System.Collections.ObjectModel;
 using PelmeRa.Modelos;
 using Xamarin.Forms;

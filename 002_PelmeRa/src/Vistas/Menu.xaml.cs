@@ -1,4 +1,4 @@
-using Renlenia.Xamarin;
+using Softlan.Xamarin;
 using PelmeRa.Controladores;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
