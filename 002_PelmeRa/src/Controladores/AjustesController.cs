@@ -15,20 +15,23 @@ namespace PelmeRa.Controladores
 
         Button btnGuardar;
         Button btnRecargarDatos;
+        Button btnBorrar;
 
         Label EspacioTeclado;
 
-        public AjustesController(Entry tbUrl, Entry tbCodEmple, Entry tbPinApp, Button btnGuardar, Button btnRecargarDatos, Label EspacioTeclado)
+        public AjustesController(Entry tbUrl, Entry tbCodEmple, Entry tbPinApp, Button btnGuardar, Button btnRecargarDatos, Button btnBorrar, Label EspacioTeclado)
         {
             this.tbUrl = tbUrl;
             this.tbCodEmple = tbCodEmple;
             this.tbPinApp = tbPinApp;
             this.btnGuardar = btnGuardar;
             this.btnRecargarDatos = btnRecargarDatos;
+            this.btnBorrar = btnBorrar;
             this.EspacioTeclado = EspacioTeclado;
 
             btnGuardar.Command = new Command(GuardarClick); 
             btnRecargarDatos.Command = new Command(RecargarClick);
+            btnBorrar.Command = new Command(BorrarClick);
 
             AjustarTeclado();
 
@@ -72,6 +75,9 @@ namespace PelmeRa.Controladores
             tbUrl.Focused += (object sender, FocusEventArgs args) => { MostrarTeclado(sender, args); };
             tbCodEmple.Focused += (object sender, FocusEventArgs args) => { MostrarTeclado(sender, args); };
             tbPinApp.Focused += (object sender, FocusEventArgs args) => { MostrarTeclado(sender, args); };
+            tbUrl.Unfocused += (object sender, FocusEventArgs args) => { OcultarTeclado(sender, args); };
+            tbCodEmple.Unfocused += (object sender, FocusEventArgs args) => { OcultarTeclado(sender, args); };
+            tbPinApp.Unfocused += (object sender, FocusEventArgs args) => { OcultarTeclado(sender, args); };
         }
 
         void MostrarTeclado(object sender, FocusEventArgs args)

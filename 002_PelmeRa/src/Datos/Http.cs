@@ -10,7 +10,7 @@ namespace PelmeRa.Datos
 {
     static class Http
     {
-        static string URL = "https://203.0.113.10:444/PelmeRa/";
+        static string URL = Environment.GetEnvironmentVariable("PELMERA_URL") ?? "https://203.0.113.10:444/PelmeRa/";
 
         public static async Task<bool> ExisteCodEmple(Modelos.Creds creds)
         {

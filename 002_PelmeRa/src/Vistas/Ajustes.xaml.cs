@@ -13,7 +13,7 @@ namespace PelmeRa.Vistas
 			InitializeComponent ();
             // Must follow InitializeComponent, since the named controls are null until the XAML
             // loads.
-            controlador = new AjustesController(tbUrl,tbCodEmple,tbPinApp,btnGuardar,btnRecargarDatos,EspacioTeclado);
+            controlador = new AjustesController(tbUrl,tbCodEmple,tbPinApp,btnGuardar,btnRecargarDatos,btnBorrar,EspacioTeclado);
             // Bindings resolve against the controller.
             BindingContext = controlador;
         }
