@@ -13,18 +13,18 @@ namespace Com.Mivolix.Lwprint.Sdk {
 	/// <java-name>
 	/// com/mivolix/lwprint/sdk/LWPrintCallback
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/mivolix/lwprint/sdk/LWPrintCallback", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/mivolix/lwprint/sdk/LWPrintCallback", "", "Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker")]
 	public interface ILWPrintCallback : global::Android.Runtime.IJavaObject {
 		/// <java-name>
 		/// onAbortPrintOperation
 		/// </java-name>
-		[global::Android.Runtime.Register ("onAbortPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, ZalteLin")]
+		[global::Android.Runtime.Register ("onAbortPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
 		void OnAbortPrintOperation (global::Com.Mivolix.Lwprint.Sdk.LWPrint p0, int p1, int p2);
 
 		/// <java-name>
 		/// onAbortTapeFeedOperation
 		/// </java-name>
-		[global::Android.Runtime.Register ("onAbortTapeFeedOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortTapeFeedOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, ZalteLin")]
+		[global::Android.Runtime.Register ("onAbortTapeFeedOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortTapeFeedOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
 		void OnAbortTapeFeedOperation (global::Com.Mivolix.Lwprint.Sdk.LWPrint p0, int p1, int p2);
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace Com.Mivolix.Lwprint.Sdk {
 		/// <java-name>
 		/// onChangePrintOperationPhase
 		/// </java-name>
-		[global::Android.Runtime.Register ("onChangePrintOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangePrintOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, ZalteLin")]
+		[global::Android.Runtime.Register ("onChangePrintOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangePrintOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
 		void OnChangePrintOperationPhase (global::Com.Mivolix.Lwprint.Sdk.LWPrint p0, int p1);
 
 		/// <summary>
@@ -44,13 +44,13 @@ namespace Com.Mivolix.Lwprint.Sdk {
 		/// <java-name>
 		/// onChangeTapeFeedOperationPhase
 		/// </java-name>
-		[global::Android.Runtime.Register ("onChangeTapeFeedOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangeTapeFeedOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, ZalteLin")]
+		[global::Android.Runtime.Register ("onChangeTapeFeedOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangeTapeFeedOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
 		void OnChangeTapeFeedOperationPhase (global::Com.Mivolix.Lwprint.Sdk.LWPrint p0, int p1);
 
 		/// <java-name>
 		/// onSuspendPrintOperation
 		/// </java-name>
-		[global::Android.Runtime.Register ("onSuspendPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnSuspendPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, ZalteLin")]
+		[global::Android.Runtime.Register ("onSuspendPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnSuspendPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
 		void OnSuspendPrintOperation (global::Com.Mivolix.Lwprint.Sdk.LWPrint p0, int p1, int p2);
 	}
 

@@ -91,7 +91,7 @@ namespace Com.Mivolix.Lwprint.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/class[@name='LWPrintProductInformation']/constructor[@name='LWPrintProductInformation' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LWPrintProductInformation () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LWPrintProductInformation () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass activated from Java already has a handle here; creating a second Java
 			// object would orphan the first.

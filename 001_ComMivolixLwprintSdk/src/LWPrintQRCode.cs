@@ -149,7 +149,7 @@ namespace Com.Mivolix.Lwprint.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/class[@name='LWPrintQRCode']/constructor[@name='LWPrintQRCode' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LWPrintQRCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LWPrintQRCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when Java already built the object for a managed subclass.
 			if (Handle != IntPtr.Zero)

@@ -7,35 +7,6 @@ using Java.Util;
 
 namespace Com.Mivolix.Lwprint.Sdk { 
 	/// <summary>
-	/// Binding for the Java interface com/mivolix/lwprint/sdk/LWPrintCallback. The first Register
-	/// argument must match the Java type name exactly. The third names the invoker class that wraps
-	/// a Java-side implementation when one arrives in managed code. Renaming the C# interface or
-	/// its namespace without updating that invoker name breaks the wrapping.
-	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/mivolix/lwprint/sdk/LWPrintCallback", "", "Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker")]
-	public interface ILWPrintCallback : global::Android.Runtime.IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/interface[@name='LWPrintCallback']/method[@name='onAbortPrintOperation' and count(parameter)=3 and parameter[1][@type='com.mivolix.lwprint.sdk.LWPrint'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("onAbortPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
-		void OnAbortPrintOperation (LWPrint p0, int p1, int p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/interface[@name='LWPrintCallback']/method[@name='onAbortTapeFeedOperation' and count(parameter)=3 and parameter[1][@type='com.mivolix.lwprint.sdk.LWPrint'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("onAbortTapeFeedOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnAbortTapeFeedOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
-		void OnAbortTapeFeedOperation (LWPrint p0, int p1, int p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/interface[@name='LWPrintCallback']/method[@name='onChangePrintOperationPhase' and count(parameter)=2 and parameter[1][@type='com.mivolix.lwprint.sdk.LWPrint'] and parameter[2][@type='int']]"
-		[Register ("onChangePrintOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangePrintOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
-		void OnChangePrintOperationPhase (LWPrint p0, int p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/interface[@name='LWPrintCallback']/method[@name='onChangeTapeFeedOperationPhase' and count(parameter)=2 and parameter[1][@type='com.mivolix.lwprint.sdk.LWPrint'] and parameter[2][@type='int']]"
-		[Register ("onChangeTapeFeedOperationPhase", "(Lcom/mivolix/lwprint/sdk/LWPrint;I)V", "GetOnChangeTapeFeedOperationPhase_Lcom_mivolix_lwprint_sdk_LWPrint_IHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
-		void OnChangeTapeFeedOperationPhase (LWPrint p0, int p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk']/interface[@name='LWPrintCallback']/method[@name='onSuspendPrintOperation' and count(parameter)=3 and parameter[1][@type='com.mivolix.lwprint.sdk.LWPrint'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("onSuspendPrintOperation", "(Lcom/mivolix/lwprint/sdk/LWPrint;II)V", "GetOnSuspendPrintOperation_Lcom_mivolix_lwprint_sdk_LWPrint_IIHandler:Com.Mivolix.Lwprint.Sdk.ILWPrintCallbackInvoker, MivolixPrinterAndroid")]
-		void OnSuspendPrintOperation (LWPrint p0, int p1, int p2);
-	}
-
-	/// <summary>
 	/// Binding for the Java interface that supplies page content during a print. A managed
 	/// implementation is called from Java, so every member keeps its Register signature. The Stream
 	/// return of GetFormDataForPage is marshalled to and from java.io.InputStream. The Bitmap

@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 using Com.Mivolix.Lwprint.Sdk;
 
 namespace Com.Mivolix.Lwprint.Sdk

@@ -72,7 +72,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Barcode
             }
         }
 
-        protected override LWPrintBarcode.Type Type
+        protected override unsafe LWPrintBarcode.Type Type
         {
             // The third Register argument names the static handler method below by its exact name.
             // Renaming either side breaks Java-to-managed dispatch for subclasses.

@@ -162,7 +162,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Barcode
             }
         }
 
-        protected override LWPrintBarcode.Type Type {
+        protected override unsafe LWPrintBarcode.Type Type {
             // The handler name must match GetGetTypeHandler below. The JNI signature must match
             // the Java getter.
             [Register("getType", "()Lcom/mivolix/lwprint/sdk/LWPrintBarcode$Type;", "GetGetTypeHandler")]

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using Com.Mivolix.Lwprint.Sdk.Nsd.Dns;
-using Com.Mivolix.Lwprint.Sdk.Nsd.Exception;
 using Com.Mivolix.Lwprint.Sdk.Nsd.Service;
 using Com.Mivolix.Lwprint.Sdk.Nsd.Task;
 using Com.Mivolix.Lwprint.Sdk.Nsd.Util;

@@ -203,14 +203,14 @@ namespace Com.Mivolix.Lwprint.Sdk.Android.Androidcore {
 		static void n_SetCaller_Lcom_mivolix_lwprint_sdk_LWPrint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lwPrint)
 		{
 			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController __this = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrint lwPrint = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrint> (native_lwPrint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivolix.Lwprint.Sdk.LWPrint lwPrint = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.LWPrint> (native_lwPrint, JniHandleOwnership.DoNotTransfer);
 			__this.Caller = lwPrint;
 		}
 
 		/// <summary>
 		///  Destination LW-Print SDK instance.
 		/// </summary>
-		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrint Caller {
+		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.LWPrint Caller {
 			// The third Register argument names the method that supplies the callback delegate.
 			// That name must match GetGetCallerHandler exactly, or overriding in a subclass will
 			// not connect.
@@ -221,7 +221,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Android.Androidcore {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The returned local reference is handed over to the wrapper. A null result
 					// gives a null wrapper.
-					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.LWPrint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -267,14 +267,14 @@ namespace Com.Mivolix.Lwprint.Sdk.Android.Androidcore {
 			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController __this = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The interface wrapper is built over a reference this method does not own, so it must
 			// not delete that reference.
-			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.ILWPrintCallback @delegate = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.ILWPrintCallback> (native__delegate, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivolix.Lwprint.Sdk.ILWPrintCallback @delegate = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.ILWPrintCallback> (native__delegate, JniHandleOwnership.DoNotTransfer);
 			__this.Delegate = @delegate;
 		}
 
 		/// <summary>
 		///  Destination callback instance.
 		/// </summary>
-		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.ILWPrintCallback Delegate {
+		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.ILWPrintCallback Delegate {
 			[global::Android.Runtime.Register ("getDelegate", "()Lcom/mivolix/lwprint/sdk/LWPrintCallback;", "GetGetDelegateHandler")]
 			get {
 				const string __id = "getDelegate.()Lcom/mivolix/lwprint/sdk/LWPrintCallback;";
@@ -282,7 +282,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Android.Androidcore {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The callback comes back as an interface wrapper that owns the returned local
 					// reference.
-					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.ILWPrintCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.ILWPrintCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -361,20 +361,20 @@ namespace Com.Mivolix.Lwprint.Sdk.Android.Androidcore {
 		{
 			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController __this = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.PrintController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming draw object is wrapped without taking ownership.
-			global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrintDraw draw = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrintDraw> (native_draw, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivolix.Lwprint.Sdk.LWPrintDraw draw = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.LWPrintDraw> (native_draw, JniHandleOwnership.DoNotTransfer);
 			__this.DrawCallback = draw;
 		}
 
 		/// <summary>
 		///  Custom draw class handle.
 		/// </summary>
-		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrintDraw DrawCallback {
+		public unsafe virtual global::Com.Mivolix.Lwprint.Sdk.LWPrintDraw DrawCallback {
 			[global::Android.Runtime.Register ("getDrawCallback", "()Lcom/mivolix/lwprint/sdk/LWPrintDraw;", "GetGetDrawCallbackHandler")]
 			get {
 				const string __id = "getDrawCallback.()Lcom/mivolix/lwprint/sdk/LWPrintDraw;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Android.Androidcore.LWPrintDraw> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.LWPrintDraw> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -10,7 +10,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
     /// Managed wrapper over a Java enum of printer model numbers. DoNotGenerateAcw means no Java
     /// class is generated for it, so the Java class must already exist in the bound library.
     /// </summary>
-    [Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreModelNumber", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreModelNumber", DoNotGenerateAcw = true)]
     public sealed class PrintCoreModelNumber : global::Java.Lang.Enum
     {
 
@@ -158,7 +158,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
         {
         }
 
-        public int IntValue
+        public unsafe int IntValue
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreModelNumber']/method[@name='getIntValue' and count(parameter)=0]"
             [Register("getIntValue", "()I", "GetGetIntValueHandler")]
@@ -260,7 +260,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
     /// found in PrintCoreTapeCut but belong to a different Java class, so a value of one type
     /// cannot be passed where the other is expected.
     /// </summary>
-    [Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreParameterTapeCut", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreParameterTapeCut", DoNotGenerateAcw = true)]
     public sealed class PrintCoreParameterTapeCut : global::Java.Lang.Enum
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreParameterTapeCut']/field[@name='PrintCoreParameterTapeCutAfterJob']"
@@ -335,7 +335,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
         {
         }
 
-        public int IntValue
+        public unsafe int IntValue
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreParameterTapeCut']/method[@name='getIntValue' and count(parameter)=0]"
             [Register("getIntValue", "()I", "GetGetIntValueHandler")]
@@ -413,7 +413,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
     /// Managed wrapper over a Java enum of printer states. Each state is read as a constant or
     /// looked up by its int code or its name.
     /// </summary>
-    [Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreStatus", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreStatus", DoNotGenerateAcw = true)]
     public sealed class PrintCoreStatus : global::Java.Lang.Enum
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreStatus']/field[@name='PrintCoreStatusDataSending']"
@@ -597,7 +597,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
         {
         }
 
-        public int IntValue
+        public unsafe int IntValue
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreStatus']/method[@name='getIntValue' and count(parameter)=0]"
             [Register("getIntValue", "()I", "GetGetIntValueHandler")]
@@ -676,7 +676,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
     /// Managed wrapper over a Java enum of tape-cut choices, separate from
     /// PrintCoreParameterTapeCut; its no-cut constant is named NotCut and not DontCut.
     /// </summary>
-    [Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreTapeCut", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/mivolix/lwprint/sdk/core/command/PrintCoreTapeCut", DoNotGenerateAcw = true)]
     public sealed class PrintCoreTapeCut : global::Java.Lang.Enum
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreTapeCut']/field[@name='PrintCoreTapeCutAfterJob']"
@@ -751,7 +751,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
         {
         }
 
-        public int IntValue
+        public unsafe int IntValue
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.core.command']/class[@name='PrintCoreTapeCut']/method[@name='getIntValue' and count(parameter)=0]"
             [Register("getIntValue", "()I", "GetGetIntValueHandler")]

@@ -32,6 +32,32 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
 			}
 		}
 
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		internal PrintCoreProcessingMethod (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 		/// <summary>
 		/// Kept in a static field so the delegate passed to native code is not garbage-collected
 		/// while Java can still call through it.
@@ -144,6 +170,8 @@ namespace Com.Mivolix.Lwprint.Sdk.Core.Command
 			} finally {
 			}
 		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mivolix/lwprint/sdk/core/command/PrintCoreProcessingMethod", typeof (PrintCoreProcessingMethod));
 
 	}
 }

@@ -315,7 +315,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns {
             global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.DNSEntry __this = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.DNSEntry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // ToLocalJniHandle converts the managed dictionary into a Java Map reference for the
             // Java caller. A null dictionary reaches Java as a null Map.
-            return JavaDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdServiceInfo.Fields, string>.ToLocalJniHandle (__this.QualifiedNameMap);
+            return JavaDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdServiceInfo.Fields, string>.ToLocalJniHandle (__this.QualifiedNameMap);
         }
 #pragma warning restore 0169
 
@@ -323,7 +323,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns {
         /// Every read asks Java for the map again. Callers that need a stable view should keep the
         /// returned dictionary.
         /// </summary>
-        public virtual unsafe IDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdServiceInfo.Fields, string> QualifiedNameMap {
+        public virtual unsafe IDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdServiceInfo.Fields, string> QualifiedNameMap {
             [global::Android.Runtime.Register ("getQualifiedNameMap", "()Ljava/util/Map;", "GetGetQualifiedNameMapHandler")]
             get {
                 const string __id = "getQualifiedNameMap.()Ljava/util/Map;";
@@ -332,7 +332,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns {
                     // The result wraps the Java Map returned by getQualifiedNameMap, with keys
                     // bound as NsdServiceInfo.Fields and values as strings. A null map from Java
                     // yields null.
-                    return JavaDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdServiceInfo.Fields, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JavaDictionary<global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdServiceInfo.Fields, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }

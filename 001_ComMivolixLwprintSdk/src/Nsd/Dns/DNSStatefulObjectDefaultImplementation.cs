@@ -318,7 +318,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns
 		{
 			global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.DNSStatefulObjectDefaultImplementation __this = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.DNSStatefulObjectDefaultImplementation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null dns from Java reaches SetDns as null.
-			global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdManager dns = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdManager> (native_dns, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdManager dns = global::Java.Lang.Object.GetObject<global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdManager> (native_dns, JniHandleOwnership.DoNotTransfer);
 			__this.SetDns (dns);
 		}
 #pragma warning restore 0169
@@ -512,7 +512,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.nsd.dns']/interface[@name='DNSStatefulObject']/method[@name='getDns' and count(parameter)=0]"
-		public virtual unsafe global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdManager Dns {
+		public virtual unsafe global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdManager Dns {
 			// The third Register argument names the handler method declared above, so the two must
 			// change together.
 			[Register ("getDns", "()Lcom/mivolix/lwprint/sdk/nsd/NsdManager;", "GetGetDnsHandler")]
@@ -524,7 +524,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns
 					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// TransferLocalRef takes ownership of the returned local reference, and a Java
 					// null becomes null.
-					return global::Java.Lang.Object.GetObject<Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Mivolix.Lwprint.Sdk.Nsd.NsdManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -745,7 +745,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Dns
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.lwprint.sdk.nsd.dns']/interface[@name='DNSStatefulObject']/method[@name='setDns' and count(parameter)=1 and parameter[1][@type='com.mivolix.lwprint.sdk.nsd.NsdManager']]"
 		[Register ("setDns", "(Lcom/mivolix/lwprint/sdk/nsd/NsdManager;)V", "GetSetDns_Lcom_mivolix_lwprint_sdk_nsd_NsdManager_Handler")]
-		protected virtual unsafe void SetDns (global::Com.Mivolix.Lwprint.Sdk.Nsd.Dns.NsdManager dns)
+		protected virtual unsafe void SetDns (global::Com.Mivolix.Lwprint.Sdk.Nsd.NsdManager dns)
 		{
 			// This member is protected, so only subclasses can call it. A managed override
 			// receives the calls Java makes through n_SetDns.

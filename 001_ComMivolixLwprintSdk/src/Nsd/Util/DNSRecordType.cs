@@ -658,7 +658,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Util
         }
 
         [global::Android.Runtime.Register("values", "()[Lcom/mivolix/lwprint/sdk/nsd/util/DNSRecordType;", "")]
-        public static global::Com.Mivolix.Lwprint.Sdk.Nsd.Util.DNSRecordType[] Values()
+        public static unsafe global::Com.Mivolix.Lwprint.Sdk.Nsd.Util.DNSRecordType[] Values()
         {
             const string __id = "values.()[Lcom/mivolix/lwprint/sdk/nsd/util/DNSRecordType;";
             // Values takes no arguments, so no argument buffer is passed.

@@ -326,7 +326,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Task.State {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null e goes to Java as null.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}

@@ -302,7 +302,7 @@ namespace Com.Mivolix.Lwprint.Sdk.Nsd.Task.State
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("recoverTask.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 			}
