@@ -124,8 +124,7 @@ namespace Android.Runtime {
 
 	public static class JavaDictionary<K, V> {
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			(JavaVM.Take (handle, transfer) as IDictionary)?.Cast<DictionaryEntry> ()
-				.ToDictionary (e => (K) JavaVM.FromJava (e.Key, typeof (K)), e => (V) JavaVM.FromJava (e.Value, typeof (V)));
+			(JavaVM.Take (handle, transfer) as Dictionary<object, object>)?.ToDictionary (e => (K) JavaVM.FromJava (e.Key, typeof (K)), e => (V) JavaVM.FromJava (e.Value, typeof (V)));
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) =>
 			JavaVM.NewRef (dictionary?.ToDictionary (e => JavaVM.ToJava (e.Key), e => JavaVM.ToJava (e.Value)));

@@ -18,9 +18,9 @@ namespace Java.Interop {
 		public static bool Act (JObject o, string name, object [] args, out object result)
 		{
 			result = null;
-			if (o.Class != LWPrint || name != "doPrint")
+			if (o.Class != LWPrint || name != "doPrint" || args [0] is not JObject provider)
 				return false;
-			DoPrint (o, (JObject) args [0]);
+			DoPrint (o, provider);
 			return true;
 		}
 
