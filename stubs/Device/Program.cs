@@ -141,7 +141,8 @@ namespace Telefono
 
         static Dictionary<Element, string> Nombres(Page pagina)
             => pagina.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                .Select(campo => (campo.Name, Valor: campo.GetValue(pagina) as Entry))
+                .Select(campo => (campo.Name, Valor: campo.GetValue(pagina) as View))
+                .Where(q => q.Valor is Entry || q.Valor is Label)
                 .Where(q => q.Valor != null)
                 .GroupBy(q => q.Valor).ToDictionary(g => (Element)g.Key, g => g.First().Name);
 
@@ -166,8 +167,10 @@ namespace Telefono
                     Escribir("[Button] " + boton.Text);
                 else if (e is Entry entrada)
                     Escribir("[Entry " + (nombres.TryGetValue(entrada, out string nombre) ? nombre : "?") + "] " + entrada.Text);
-                else if (e is Label etiqueta && !string.IsNullOrWhiteSpace(etiqueta.Text))
-                    Escribir("[Label] " + etiqueta.Text.Trim());
+                else if (e is Label etiqueta && nombres.TryGetValue(etiqueta, out string etiquetaNombre))
+                    Escribir("[Label " + etiquetaNombre + "] " + etiqueta.Text?.Trim());
+                else if (e is Label sinNombre && !string.IsNullOrWhiteSpace(sinNombre.Text))
+                    Escribir("[Label] " + sinNombre.Text.Trim());
                 else if (e is Image imagen && imagen.Source is FileImageSource archivo)
                     Escribir("[Image] " + Path.GetFileName(archivo.File));
                 else if (e is ImageButton)
