@@ -44,8 +44,6 @@ namespace Plugin.Bluetooth
                 using (var archivo = new FileStream(Path.Combine(carpeta, Name + ".bin"), FileMode.Append))
                     await archivo.WriteAsync(datos, 0, datos.Length);
             }
-
-            public override string ToString() => Name;
         }
     }
 }
