@@ -59,7 +59,7 @@ namespace PelmeRa.Modelos
                                url = ((string)Application.Current.Properties[Propiedades.Url]);
                         // An unparsable stored time leaves DateTime.MinValue, which counts as
                         // stale and forces a download.
-                        DateTime.TryParse((string)Application.Current.Properties[Propiedades.UltimaDescarga], out DateTime ultimaDescarga);
+                        DateTime.TryParse(Application.Current.Properties.TryGetValue(Propiedades.UltimaDescarga, out object descarga) ? (string)descarga : null, out DateTime ultimaDescarga);
                         __Creds__ = new Creds(url, ultimaDescarga, codEmple, pinApp);
                     }
                     return __Creds__;
