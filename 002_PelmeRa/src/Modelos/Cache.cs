@@ -91,9 +91,9 @@ namespace PelmeRa.Modelos
                 Application.Current.Properties[Propiedades.PinApp] = value.PinApp;
                 Application.Current.Properties[Propiedades.Url] = value.Url;
                 
-                // Blanking the stored download time forces a fresh download for the new
+                // Removing the stored download time forces a fresh download for the new
                 // credentials.
-                Application.Current.Properties[Propiedades.UltimaDescarga] = "";
+                Application.Current.Properties.Remove(Propiedades.UltimaDescarga);
 
                 // Waits for the save so the credentials are on disk before the in-memory copy
                 // changes.
